@@ -208,7 +208,7 @@ namespace 神経衰弱水着の美女探し
             getLabel.TabIndex = 3;
             getLabel.Text = "人GET！";
             base.AutoScaleDimensions = new SizeF(6f, 12f);
-            base.AutoScaleMode = AutoScaleMode.Font;
+            base.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.FromArgb(192, 255, 255);
             base.ClientSize = new Size(729, 464);
             base.Controls.Add(this.lblGet);
