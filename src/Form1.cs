@@ -517,7 +517,9 @@ namespace 神経衰弱水着の美女探し
             {
                 if (this.MekuriNo[1] != this.MekuriNo[2])
                 {
-                    // Lets the second card paint face up before the sound and the pause.
+                    // Lets the second card paint face up before the sound and the pause; under Mono
+                    // the second pass sends that paint to the screen.
+                    Application.DoEvents();
                     Application.DoEvents();
                     System.IO.Stream stream = 神経衰弱水着の美女探し.My.Resources.Resources._ERROR;
                     System.Media.SoundPlayer soundPlayer = new System.Media.SoundPlayer(stream);
