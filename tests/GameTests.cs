@@ -251,7 +251,7 @@ public class GameTests
     {
         Answer(DialogResult.OK);
         int[] others = Others(1);
-        int[] tired = Enumerable.Range(1, 52).Where(p => Deal[p] == Deal[1]).ToArray();
+        int[] tired = Groups().Single(g => g.Contains(1));
         Turn(1, others[0], 1, others[1]);
         Assert.AreEqual(0, dialogs.Count);
         Turn(1, others[2]);
@@ -264,7 +264,7 @@ public class GameTests
     {
         Answer(DialogResult.OK);
         int other = Others(1)[0];
-        int[] tired = Enumerable.Range(1, 52).Where(p => Deal[p] == Deal[1] || Deal[p] == Deal[other]).ToArray();
+        int[] tired = Groups().Where(g => g.Contains(1) || g.Contains(other)).SelectMany(g => g).ToArray();
         for (int n = 0; n < 3; n++) Turn(1, other);
         Assert.AreEqual(1, dialogs.Count);
         Assert.IsTrue(Enumerable.Range(1, 52).All(p => Card(p).Visible == !tired.Contains(p)));
