@@ -529,11 +529,11 @@ namespace 神経衰弱水着の美女探し
                     this.Otetsuki[this.Mekuribasyo[1]]++;
                     this.Otetsuki[this.Mekuribasyo[2]]++;
                     // The message is shown once even when both positions reach the limit together.
-                    if (this.Otetsuki[this.Mekuribasyo[1]] >= 3 | this.Otetsuki[this.Mekuribasyo[2]] >= 3)
+                    if (this.Otetsuki[this.Mekuribasyo[1]] >= OtetsukiMax || this.Otetsuki[this.Mekuribasyo[2]] >= OtetsukiMax)
                     {
                         Interaction.MsgBox("しつこいわね。いい加減にしてよ！", MsgBoxStyle.OkOnly, "神経衰弱水着の美女探し");
                     }
-                    if (this.Otetsuki[this.Mekuribasyo[1]] >= 3)
+                    if (this.Otetsuki[this.Mekuribasyo[1]] >= OtetsukiMax)
                     {
                         num = this.Mekuribasyo[1];
                         int num3 = this.Haichi[num];
@@ -557,7 +557,7 @@ namespace 神経衰弱水着の美女探し
                     {
                         this.CardPic[this.Mekuribasyo[1]].Image = this.ImgHyou.Images[0];
                     }
-                    if (this.Otetsuki[this.Mekuribasyo[2]] >= 3)
+                    if (this.Otetsuki[this.Mekuribasyo[2]] >= OtetsukiMax)
                     {
                         num = this.Mekuribasyo[2];
                         int num3 = this.Haichi[num];
