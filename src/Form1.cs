@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.Media;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading;
@@ -346,13 +347,11 @@ namespace 神経衰弱水着の美女探し
             this.CardGet = new PictureBox[33];
             base.SuspendLayout();
             int num = 0;
-            int num2 = 4;
             int i = 1;
-            while (i <= num2)
+            while (i <= 4)
             {
-                int num3 = 13;
                 int j = 1;
-                while (j <= num3)
+                while (j <= 13)
                 {
                     num++;
                     this.CardPic[num] = new PictureBox();
@@ -374,9 +373,8 @@ namespace 神経衰弱水着の美女探し
                 }
                 i++;
             }
-            num2 = 13;
             i = 1;
-            while (i <= num2)
+            while (i <= 13)
             {
                 this.CardGet[i] = new PictureBox();
                 this.CardGet[i].Name = "get" + Conversions.ToString(i);
@@ -404,9 +402,8 @@ namespace 神経衰弱水着の美女探し
         private void MakeGame()
         {
             Random random = new Random();
-            int num = 13;
             int num2 = 1;
-            while (num2 <= num)
+            while (num2 <= 13)
             {
                 // -1 marks an empty row so the duplicate check below cannot match index 0 of a
                 // real photo.
@@ -445,9 +442,8 @@ namespace 神経衰弱水着の美女探し
                 }
             }
             while (i < 13);
-            num = 52;
             i = 1;
-            while (i <= num)
+            while (i <= 52)
             {
                 this.Haichi[i] = -1;
                 i++;
@@ -466,9 +462,8 @@ namespace 神経衰弱水着の美女探し
                 }
             }
             while (j < 52);
-            num = 52;
             i = 1;
-            while (i <= num)
+            while (i <= 52)
             {
                 this.Zanzon[i] = true;
                 this.Otetsuki[i] = 0;
@@ -477,9 +472,8 @@ namespace 神経衰弱水着の美女探し
                 i++;
             }
             this.GetCnt = 0;
-            num = 13;
             i = 1;
-            while (i <= num)
+            while (i <= 13)
             {
                 this.GetPair[i] = -1;
                 this.CardGet[i].Image = this.ImgHyou.Images[0];
@@ -521,8 +515,7 @@ namespace 神経衰弱水着の美女探し
                     // the second pass sends that paint to the screen.
                     Application.DoEvents();
                     Application.DoEvents();
-                    System.IO.Stream stream = 神経衰弱水着の美女探し.My.Resources.Resources._ERROR;
-                    System.Media.SoundPlayer soundPlayer = new System.Media.SoundPlayer(stream);
+                    SoundPlayer soundPlayer = new SoundPlayer(My.Resources.Resources._ERROR);
                     soundPlayer.Play();
                     soundPlayer.Dispose();
                     // A miss counts against both positions, not against the photos.
@@ -535,12 +528,9 @@ namespace 神経衰弱水着の美女探し
                     }
                     if (this.Otetsuki[this.Mekuribasyo[1]] >= OtetsukiMax)
                     {
-                        num = this.Mekuribasyo[1];
-                        int num3 = this.Haichi[num];
-                        int num4 = 1;
-                        int num5 = 52;
-                        int i = num4;
-                        while (i <= num5)
+                        int num3 = this.Haichi[this.Mekuribasyo[1]];
+                        int i = 1;
+                        while (i <= 52)
                         {
                             if (this.Haichi[i] == num3)
                             {
@@ -559,12 +549,9 @@ namespace 神経衰弱水着の美女探し
                     }
                     if (this.Otetsuki[this.Mekuribasyo[2]] >= OtetsukiMax)
                     {
-                        num = this.Mekuribasyo[2];
-                        int num3 = this.Haichi[num];
-                        int num4 = 1;
-                        int num5 = 52;
-                        int i = num4;
-                        while (i <= num5)
+                        int num3 = this.Haichi[this.Mekuribasyo[2]];
+                        int i = 1;
+                        while (i <= 52)
                         {
                             if (this.Haichi[i] == num3)
                             {
@@ -596,9 +583,8 @@ namespace 神経衰弱水着の美女探し
                     // must not take another collection slot.
                     if (this.GetCnt > 1)
                     {
-                        int num5 = 13;
                         int i = 1;
-                        while (i <= num5)
+                        while (i <= 13)
                         {
                             if (this.GetPair[i] == num3)
                             {
@@ -610,9 +596,8 @@ namespace 神経衰弱水着の美女探し
                     }
                     if (!flag)
                     {
-                        int num5 = 13;
                         int i = 1;
-                        while (i <= num5)
+                        while (i <= 13)
                         {
                             // Places the photo in the first empty collection slot, so the bottom
                             // row fills from left to right.
@@ -637,8 +622,7 @@ namespace 神経衰弱水着の美女探し
                     if (this.GetCnt == 20)
                     {
                         Application.DoEvents();
-                        System.IO.Stream stream2 = 神経衰弱水着の美女探し.My.Resources.Resources.complete;
-                        System.Media.SoundPlayer soundPlayer2 = new System.Media.SoundPlayer(stream2);
+                        SoundPlayer soundPlayer2 = new SoundPlayer(My.Resources.Resources.complete);
                         soundPlayer2.Play();
                         soundPlayer2.Dispose();
                         if (Interaction.MsgBox("おめでとうございます。\r\nお楽しみ頂けましたでしょうか。\r\n弊社の他のゲームにもトライして下さい。\r\nもう一度やりますか？", MsgBoxStyle.YesNo, "神経衰弱水着の美女探し") == MsgBoxResult.Yes)
@@ -649,8 +633,7 @@ namespace 神経衰弱水着の美女探し
                     else
                     {
                         Application.DoEvents();
-                        System.IO.Stream stream3 = 神経衰弱水着の美女探し.My.Resources.Resources.correct;
-                        System.Media.SoundPlayer soundPlayer3 = new System.Media.SoundPlayer(stream3);
+                        SoundPlayer soundPlayer3 = new SoundPlayer(My.Resources.Resources.correct);
                         soundPlayer3.Play();
                         soundPlayer3.Dispose();
                         Thread.Sleep(2000);
@@ -691,12 +674,10 @@ namespace 神経衰弱水着の美女探し
         private void Button1_Click(object sender, EventArgs e)
         {
             this.MakeGame();
-            int num = 52;
             int i = 1;
-            while (i <= num)
+            while (i <= 52)
             {
-                int num2 = this.Haichi[i];
-                this.CardPic[i].Image = this.Img.Images[num2];
+                this.CardPic[i].Image = this.Img.Images[this.Haichi[i]];
                 i++;
             }
         }
