@@ -238,15 +238,15 @@ namespace 神経衰弱水着の美女探し
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnEnd_Click);
+                EventHandler handler = new EventHandler(this.btnEnd_Click);
                 if (this._btnEnd != null)
                 {
-                    this._btnEnd.Click -= value2;
+                    this._btnEnd.Click -= handler;
                 }
                 this._btnEnd = value;
                 if (this._btnEnd != null)
                 {
-                    this._btnEnd.Click += value2;
+                    this._btnEnd.Click += handler;
                 }
             }
         }
@@ -261,15 +261,15 @@ namespace 神経衰弱水着の美女探し
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnInit_Click);
+                EventHandler handler = new EventHandler(this.btnInit_Click);
                 if (this._btnInit != null)
                 {
-                    this._btnInit.Click -= value2;
+                    this._btnInit.Click -= handler;
                 }
                 this._btnInit = value;
                 if (this._btnInit != null)
                 {
-                    this._btnInit.Click += value2;
+                    this._btnInit.Click += handler;
                 }
             }
         }
@@ -312,15 +312,15 @@ namespace 神経衰弱水着の美女探し
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
             set
             {
-                EventHandler value2 = new EventHandler(this.Button1_Click);
+                EventHandler handler = new EventHandler(this.Button1_Click);
                 if (this._Button1 != null)
                 {
-                    this._Button1.Click -= value2;
+                    this._Button1.Click -= handler;
                 }
                 this._Button1 = value;
                 if (this._Button1 != null)
                 {
-                    this._Button1.Click += value2;
+                    this._Button1.Click += handler;
                 }
             }
         }
@@ -341,34 +341,34 @@ namespace 神経衰弱水着の美女探し
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            // The table is laid out as 4 rows of 13; card number num = (i-1)*13 + j, e.g. row 2,
+            // The table is laid out as 4 rows of 13; card number cardNo = (i-1)*13 + j, e.g. row 2,
             // column 3 is card 16.
             this.CardPic = new PictureBox[53];
             this.CardGet = new PictureBox[33];
             base.SuspendLayout();
-            int num = 0;
+            int cardNo = 0;
             int i = 1;
             while (i <= 4)
             {
                 int j = 1;
                 while (j <= 13)
                 {
-                    num++;
-                    this.CardPic[num] = new PictureBox();
-                    this.CardPic[num].Name = "Pic" + Conversions.ToString(num);
-                    this.CardPic[num].Size = new Size(51, 77);
+                    cardNo++;
+                    this.CardPic[cardNo] = new PictureBox();
+                    this.CardPic[cardNo].Name = "Pic" + Conversions.ToString(cardNo);
+                    this.CardPic[cardNo].Size = new Size(51, 77);
                     // Each column is 55 pixels apart and each row 82, leaving a 4- and 5-pixel gap
                     // around the 51x77 cards.
-                    this.CardPic[num].Location = new Point(10 + (j - 1) * 55, 10 + (i - 1) * 82);
+                    this.CardPic[cardNo].Location = new Point(10 + (j - 1) * 55, 10 + (i - 1) * 82);
                     // CardPic_Click parses this text back into the table position, so it must stay
                     // the card number.
-                    this.CardPic[num].Text = Conversions.ToString(num);
-                    this.CardPic[num].BackColor = Color.Aqua;
-                    this.CardPic[num].SizeMode = PictureBoxSizeMode.StretchImage;
-                    this.CardPic[num].Image = this.ImgHyou.Images[0];
-                    this.CardPic[num].Cursor = Cursors.Hand;
-                    this.CardPic[num].Visible = true;
-                    this.CardPic[num].Click += new EventHandler(this.CardPic_Click);
+                    this.CardPic[cardNo].Text = Conversions.ToString(cardNo);
+                    this.CardPic[cardNo].BackColor = Color.Aqua;
+                    this.CardPic[cardNo].SizeMode = PictureBoxSizeMode.StretchImage;
+                    this.CardPic[cardNo].Image = this.ImgHyou.Images[0];
+                    this.CardPic[cardNo].Cursor = Cursors.Hand;
+                    this.CardPic[cardNo].Visible = true;
+                    this.CardPic[cardNo].Click += new EventHandler(this.CardPic_Click);
                     j++;
                 }
                 i++;
@@ -402,43 +402,43 @@ namespace 神経衰弱水着の美女探し
         private void MakeGame()
         {
             Random random = new Random();
-            int num2 = 1;
-            while (num2 <= 13)
+            int row = 1;
+            while (row <= 13)
             {
                 // -1 marks an empty row so the duplicate check below cannot match index 0 of a
                 // real photo.
-                this.PicList[num2, 1] = -1;
-                this.PicList[num2, 2] = 0;
-                this.PicList[num2, 3] = 0;
-                this.PicList[num2, 4] = 0;
-                this.UseList[num2] = 0;
-                num2++;
+                this.PicList[row, 1] = -1;
+                this.PicList[row, 2] = 0;
+                this.PicList[row, 3] = 0;
+                this.PicList[row, 4] = 0;
+                this.UseList[row] = 0;
+                row++;
             }
             int i = 0;
             do
             {
                 // Next(0, 23) yields 0..22, exactly the indexes of the 23 images in Img.
-                int num4 = random.Next(0, 23);
-                bool flag = false;
-                num2 = 1;
-                while (num2 <= 13)
+                int photo = random.Next(0, 23);
+                bool chosen = false;
+                row = 1;
+                while (row <= 13)
                 {
                     // Repeats are retried until 13 different photos are found, so a deal always
                     // takes at least 13 draws.
-                    if (this.PicList[num2, 1] == num4)
+                    if (this.PicList[row, 1] == photo)
                     {
-                        flag = true;
+                        chosen = true;
                         break;
                     }
-                    num2++;
+                    row++;
                 }
-                if (!flag)
+                if (!chosen)
                 {
                     i++;
-                    this.PicList[i, 1] = num4;
-                    this.PicList[i, 2] = num4;
-                    this.PicList[i, 3] = num4;
-                    this.PicList[i, 4] = num4;
+                    this.PicList[i, 1] = photo;
+                    this.PicList[i, 2] = photo;
+                    this.PicList[i, 3] = photo;
+                    this.PicList[i, 4] = photo;
                 }
             }
             while (i < 13);
@@ -453,12 +453,12 @@ namespace 神経衰弱水着の美女探し
             {
                 // Picks row 1..13; a full row is retried, so the loop ends only once all 52 cards
                 // are dealt, four of each photo.
-                int num4 = random.Next(0, 13) + 1;
-                if (this.UseList[num4] < 4)
+                int randomRow = random.Next(0, 13) + 1;
+                if (this.UseList[randomRow] < 4)
                 {
-                    this.UseList[num4]++;
+                    this.UseList[randomRow]++;
                     j++;
-                    this.Haichi[j] = this.PicList[num4, 1];
+                    this.Haichi[j] = this.PicList[randomRow, 1];
                 }
             }
             while (j < 52);
@@ -496,17 +496,17 @@ namespace 神経衰弱水着の美女探し
             {
                 return;
             }
-            int num = int.Parse(((PictureBox)sender).Text);
+            int position = int.Parse(((PictureBox)sender).Text);
             // Clicking the same face-up card again must not count as the second card.
-            if (this.Mekuri == 1 && this.Mekuribasyo[1] == num)
+            if (this.Mekuri == 1 && this.Mekuribasyo[1] == position)
             {
                 return;
             }
             this.Mekuri++;
-            this.Mekuribasyo[this.Mekuri] = num;
-            int num2 = this.Haichi[num];
-            this.MekuriNo[this.Mekuri] = num2;
-            this.CardPic[num].Image = this.Img.Images[num2];
+            this.Mekuribasyo[this.Mekuri] = position;
+            int photo = this.Haichi[position];
+            this.MekuriNo[this.Mekuri] = photo;
+            this.CardPic[position].Image = this.Img.Images[photo];
             if (this.Mekuri == 2)
             {
                 if (this.MekuriNo[1] != this.MekuriNo[2])
@@ -528,11 +528,11 @@ namespace 神経衰弱水着の美女探し
                     }
                     if (this.Otetsuki[this.Mekuribasyo[1]] >= OtetsukiMax)
                     {
-                        int num3 = this.Haichi[this.Mekuribasyo[1]];
+                        int removedPhoto = this.Haichi[this.Mekuribasyo[1]];
                         int i = 1;
                         while (i <= 52)
                         {
-                            if (this.Haichi[i] == num3)
+                            if (this.Haichi[i] == removedPhoto)
                             {
                                 // Every copy of that photo, including ones not yet turned, is
                                 // taken off the table.
@@ -549,11 +549,11 @@ namespace 神経衰弱水着の美女探し
                     }
                     if (this.Otetsuki[this.Mekuribasyo[2]] >= OtetsukiMax)
                     {
-                        int num3 = this.Haichi[this.Mekuribasyo[2]];
+                        int removedPhoto = this.Haichi[this.Mekuribasyo[2]];
                         int i = 1;
                         while (i <= 52)
                         {
-                            if (this.Haichi[i] == num3)
+                            if (this.Haichi[i] == removedPhoto)
                             {
                                 this.Haichi[i] = 0;
                                 this.Zanzon[i] = false;
@@ -575,10 +575,10 @@ namespace 神経衰弱水着の美女探し
                     this.GetCnt++;
                     this.lblGet.Text = Conversions.ToString(this.GetCnt) + "人GET!!";
                     this.lblGet.Visible = true;
-                    int num6 = this.Mekuribasyo[1];
-                    int num7 = this.Mekuribasyo[2];
-                    int num3 = this.Haichi[num6];
-                    bool flag = false;
+                    int firstPosition = this.Mekuribasyo[1];
+                    int secondPosition = this.Mekuribasyo[2];
+                    int pairPhoto = this.Haichi[firstPosition];
+                    bool collected = false;
                     // A photo comes up four times, so a second matching pair of the same photo
                     // must not take another collection slot.
                     if (this.GetCnt > 1)
@@ -586,15 +586,15 @@ namespace 神経衰弱水着の美女探し
                         int i = 1;
                         while (i <= 13)
                         {
-                            if (this.GetPair[i] == num3)
+                            if (this.GetPair[i] == pairPhoto)
                             {
-                                flag = true;
+                                collected = true;
                                 break;
                             }
                             i++;
                         }
                     }
-                    if (!flag)
+                    if (!collected)
                     {
                         int i = 1;
                         while (i <= 13)
@@ -603,28 +603,28 @@ namespace 神経衰弱水着の美女探し
                             // row fills from left to right.
                             if (this.GetPair[i] == -1)
                             {
-                                this.GetPair[i] = num3;
-                                this.CardGet[i].Image = this.Img.Images[num3];
+                                this.GetPair[i] = pairPhoto;
+                                this.CardGet[i].Image = this.Img.Images[pairPhoto];
                                 this.CardGet[i].Cursor = Cursors.Hand;
                                 break;
                             }
                             i++;
                         }
                     }
-                    this.CardPic[num6].Visible = false;
-                    this.CardPic[num7].Visible = false;
-                    this.Haichi[num6] = 0;
-                    this.Zanzon[num6] = false;
-                    this.Haichi[num7] = 0;
-                    this.Zanzon[num7] = false;
+                    this.CardPic[firstPosition].Visible = false;
+                    this.CardPic[secondPosition].Visible = false;
+                    this.Haichi[firstPosition] = 0;
+                    this.Zanzon[firstPosition] = false;
+                    this.Haichi[secondPosition] = 0;
+                    this.Zanzon[secondPosition] = false;
                     // 20 is the count of matched pairs that triggers the congratulation; answering
                     // No leaves the table as it is.
                     if (this.GetCnt == 20)
                     {
                         Application.DoEvents();
-                        SoundPlayer soundPlayer2 = new SoundPlayer(My.Resources.Resources.complete);
-                        soundPlayer2.Play();
-                        soundPlayer2.Dispose();
+                        SoundPlayer soundPlayer = new SoundPlayer(My.Resources.Resources.complete);
+                        soundPlayer.Play();
+                        soundPlayer.Dispose();
                         if (Interaction.MsgBox("おめでとうございます。\r\nお楽しみ頂けましたでしょうか。\r\n弊社の他のゲームにもトライして下さい。\r\nもう一度やりますか？", MsgBoxStyle.YesNo, "神経衰弱水着の美女探し") == MsgBoxResult.Yes)
                         {
                             this.MakeGame();
@@ -633,9 +633,9 @@ namespace 神経衰弱水着の美女探し
                     else
                     {
                         Application.DoEvents();
-                        SoundPlayer soundPlayer3 = new SoundPlayer(My.Resources.Resources.correct);
-                        soundPlayer3.Play();
-                        soundPlayer3.Dispose();
+                        SoundPlayer soundPlayer = new SoundPlayer(My.Resources.Resources.correct);
+                        soundPlayer.Play();
+                        soundPlayer.Dispose();
                         Thread.Sleep(2000);
                     }
                 }
@@ -650,12 +650,12 @@ namespace 神経衰弱水着の美女探し
         /// </summary>
         private void CardGet_Click(object sender, EventArgs e)
         {
-            int num = int.Parse(((PictureBox)sender).Text);
-            if (this.GetPair[num] < 0)
+            int slot = int.Parse(((PictureBox)sender).Text);
+            if (this.GetPair[slot] < 0)
             {
                 return;
             }
-            Module1.BigPic = this.CardGet[num].Image;
+            Module1.BigPic = this.CardGet[slot].Image;
             // The image is passed through Module1.BigPic because frmBIg reads it in its own Load
             // handler.
             MyProject.Forms.frmBIg.ShowDialog();
