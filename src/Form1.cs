@@ -54,7 +54,7 @@ namespace 神経衰弱水着の美女探し
         private int[,] PicList;
 
         /// <summary>
-        /// Counts how many of the four copies of each PictureBox row have been dealt, capped at 4.
+        /// Counts how many of the four copies of each PicList row have been dealt, capped at 4.
         /// </summary>
         private int[] UseList;
 
@@ -105,7 +105,7 @@ namespace 神経衰弱水着の美女探し
         /// </summary>
         public Form1()
         {
-        this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Form1_Load);
             // Must run before the first click because Form1_Load ends by calling MakeGame, which
             // fills these arrays.
             this.PicList = new int[14, 5];
