@@ -238,15 +238,15 @@ namespace 神経衰弱水着の美女探し
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
             set
             {
-                EventHandler handler = new EventHandler(this.btnEnd_Click);
+                EventHandler value2 = new EventHandler(this.btnEnd_Click);
                 if (this._btnEnd != null)
                 {
-                    this._btnEnd.Click -= handler;
+                    this._btnEnd.Click -= value2;
                 }
                 this._btnEnd = value;
                 if (this._btnEnd != null)
                 {
-                    this._btnEnd.Click += handler;
+                    this._btnEnd.Click += value2;
                 }
             }
         }
@@ -261,15 +261,15 @@ namespace 神経衰弱水着の美女探し
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
             set
             {
-                EventHandler handler = new EventHandler(this.btnInit_Click);
+                EventHandler value2 = new EventHandler(this.btnInit_Click);
                 if (this._btnInit != null)
                 {
-                    this._btnInit.Click -= handler;
+                    this._btnInit.Click -= value2;
                 }
                 this._btnInit = value;
                 if (this._btnInit != null)
                 {
-                    this._btnInit.Click += handler;
+                    this._btnInit.Click += value2;
                 }
             }
         }
@@ -312,15 +312,15 @@ namespace 神経衰弱水着の美女探し
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
             set
             {
-                EventHandler handler = new EventHandler(this.Button1_Click);
+                EventHandler value2 = new EventHandler(this.Button1_Click);
                 if (this._Button1 != null)
                 {
-                    this._Button1.Click -= handler;
+                    this._Button1.Click -= value2;
                 }
                 this._Button1 = value;
                 if (this._Button1 != null)
                 {
-                    this._Button1.Click += handler;
+                    this._Button1.Click += value2;
                 }
             }
         }
@@ -341,34 +341,34 @@ namespace 神経衰弱水着の美女探し
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            // The table is laid out as 4 rows of 13; card number cardNo = (i-1)*13 + j, e.g. row 2,
+            // The table is laid out as 4 rows of 13; card number num = (i-1)*13 + j, e.g. row 2,
             // column 3 is card 16.
             this.CardPic = new PictureBox[53];
             this.CardGet = new PictureBox[33];
             base.SuspendLayout();
-            int cardNo = 0;
+            int num = 0;
             int i = 1;
             while (i <= 4)
             {
                 int j = 1;
                 while (j <= 13)
                 {
-                    cardNo++;
-                    this.CardPic[cardNo] = new PictureBox();
-                    this.CardPic[cardNo].Name = "Pic" + Conversions.ToString(cardNo);
-                    this.CardPic[cardNo].Size = new Size(51, 77);
+                    num++;
+                    this.CardPic[num] = new PictureBox();
+                    this.CardPic[num].Name = "Pic" + Conversions.ToString(num);
+                    this.CardPic[num].Size = new Size(51, 77);
                     // Each column is 55 pixels apart and each row 82, leaving a 4- and 5-pixel gap
                     // around the 51x77 cards.
-                    this.CardPic[cardNo].Location = new Point(10 + (j - 1) * 55, 10 + (i - 1) * 82);
+                    this.CardPic[num].Location = new Point(10 + (j - 1) * 55, 10 + (i - 1) * 82);
                     // CardPic_Click parses this text back into the table position, so it must stay
                     // the card number.
-                    this.CardPic[cardNo].Text = Conversions.ToString(cardNo);
-                    this.CardPic[cardNo].BackColor = Color.Aqua;
-                    this.CardPic[cardNo].SizeMode = PictureBoxSizeMode.StretchImage;
-                    this.CardPic[cardNo].Image = this.ImgHyou.Images[0];
-                    this.CardPic[cardNo].Cursor = Cursors.Hand;
-                    this.CardPic[cardNo].Visible = true;
-                    this.CardPic[cardNo].Click += new EventHandler(this.CardPic_Click);
+                    this.CardPic[num].Text = Conversions.ToString(num);
+                    this.CardPic[num].BackColor = Color.Aqua;
+                    this.CardPic[num].SizeMode = PictureBoxSizeMode.StretchImage;
+                    this.CardPic[num].Image = this.ImgHyou.Images[0];
+                    this.CardPic[num].Cursor = Cursors.Hand;
+                    this.CardPic[num].Visible = true;
+                    this.CardPic[num].Click += new EventHandler(this.CardPic_Click);
                     j++;
                 }
                 i++;
@@ -402,17 +402,17 @@ namespace 神経衰弱水着の美女探し
         private void MakeGame()
         {
             Random random = new Random();
-            int row = 1;
-            while (row <= 13)
+            int num2 = 1;
+            while (num2 <= 13)
             {
                 // -1 marks an empty row so the duplicate check below cannot match index 0 of a
                 // real photo.
-                this.PicList[row, 1] = -1;
-                this.PicList[row, 2] = 0;
-                this.PicList[row, 3] = 0;
-                this.PicList[row, 4] = 0;
-                this.UseList[row] = 0;
-                row++;
+                this.PicList[num2, 1] = -1;
+                this.PicList[num2, 2] = 0;
+                this.PicList[num2, 3] = 0;
+                this.PicList[num2, 4] = 0;
+                this.UseList[num2] = 0;
+                num2++;
             }
             int i = 0;
             do
@@ -420,17 +420,17 @@ namespace 神経衰弱水着の美女探し
                 // Next(0, 23) yields 0..22, exactly the indexes of the 23 images in Img.
                 int photo = random.Next(0, 23);
                 bool chosen = false;
-                row = 1;
-                while (row <= 13)
+                num2 = 1;
+                while (num2 <= 13)
                 {
                     // Repeats are retried until 13 different photos are found, so a deal always
                     // takes at least 13 draws.
-                    if (this.PicList[row, 1] == photo)
+                    if (this.PicList[num2, 1] == photo)
                     {
                         chosen = true;
                         break;
                     }
-                    row++;
+                    num2++;
                 }
                 if (!chosen)
                 {
@@ -453,12 +453,12 @@ namespace 神経衰弱水着の美女探し
             {
                 // Picks row 1..13; a full row is retried, so the loop ends only once all 52 cards
                 // are dealt, four of each photo.
-                int randomRow = random.Next(0, 13) + 1;
-                if (this.UseList[randomRow] < 4)
+                int num4 = random.Next(0, 13) + 1;
+                if (this.UseList[num4] < 4)
                 {
-                    this.UseList[randomRow]++;
+                    this.UseList[num4]++;
                     j++;
-                    this.Haichi[j] = this.PicList[randomRow, 1];
+                    this.Haichi[j] = this.PicList[num4, 1];
                 }
             }
             while (j < 52);
@@ -528,11 +528,11 @@ namespace 神経衰弱水着の美女探し
                     }
                     if (this.Otetsuki[this.Mekuribasyo[1]] >= OtetsukiMax)
                     {
-                        int removedPhoto = this.Haichi[this.Mekuribasyo[1]];
+                        int num3 = this.Haichi[this.Mekuribasyo[1]];
                         int i = 1;
                         while (i <= 52)
                         {
-                            if (this.Haichi[i] == removedPhoto)
+                            if (this.Haichi[i] == num3)
                             {
                                 // Every copy of that photo, including ones not yet turned, is
                                 // taken off the table.
@@ -549,11 +549,11 @@ namespace 神経衰弱水着の美女探し
                     }
                     if (this.Otetsuki[this.Mekuribasyo[2]] >= OtetsukiMax)
                     {
-                        int removedPhoto = this.Haichi[this.Mekuribasyo[2]];
+                        int num3 = this.Haichi[this.Mekuribasyo[2]];
                         int i = 1;
                         while (i <= 52)
                         {
-                            if (this.Haichi[i] == removedPhoto)
+                            if (this.Haichi[i] == num3)
                             {
                                 this.Haichi[i] = 0;
                                 this.Zanzon[i] = false;
@@ -622,9 +622,9 @@ namespace 神経衰弱水着の美女探し
                     if (this.GetCnt == 20)
                     {
                         Application.DoEvents();
-                        SoundPlayer soundPlayer = new SoundPlayer(My.Resources.Resources.complete);
-                        soundPlayer.Play();
-                        soundPlayer.Dispose();
+                        SoundPlayer soundPlayer2 = new SoundPlayer(My.Resources.Resources.complete);
+                        soundPlayer2.Play();
+                        soundPlayer2.Dispose();
                         if (Interaction.MsgBox("おめでとうございます。\r\nお楽しみ頂けましたでしょうか。\r\n弊社の他のゲームにもトライして下さい。\r\nもう一度やりますか？", MsgBoxStyle.YesNo, "神経衰弱水着の美女探し") == MsgBoxResult.Yes)
                         {
                             this.MakeGame();
@@ -633,9 +633,9 @@ namespace 神経衰弱水着の美女探し
                     else
                     {
                         Application.DoEvents();
-                        SoundPlayer soundPlayer = new SoundPlayer(My.Resources.Resources.correct);
-                        soundPlayer.Play();
-                        soundPlayer.Dispose();
+                        SoundPlayer soundPlayer3 = new SoundPlayer(My.Resources.Resources.correct);
+                        soundPlayer3.Play();
+                        soundPlayer3.Dispose();
                         Thread.Sleep(2000);
                     }
                 }
@@ -650,12 +650,12 @@ namespace 神経衰弱水着の美女探し
         /// </summary>
         private void CardGet_Click(object sender, EventArgs e)
         {
-            int slot = int.Parse(((PictureBox)sender).Text);
-            if (this.GetPair[slot] < 0)
+            int num = int.Parse(((PictureBox)sender).Text);
+            if (this.GetPair[num] < 0)
             {
                 return;
             }
-            Module1.BigPic = this.CardGet[slot].Image;
+            Module1.BigPic = this.CardGet[num].Image;
             // The image is passed through Module1.BigPic because frmBIg reads it in its own Load
             // handler.
             MyProject.Forms.frmBIg.ShowDialog();

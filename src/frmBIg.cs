@@ -109,15 +109,15 @@ namespace 神経衰弱水着の美女探し
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
             set
             {
-                EventHandler handler = new EventHandler(this.Button1_Click);
+                EventHandler value2 = new EventHandler(this.Button1_Click);
                 if (this._Button1 != null)
                 {
-                    this._Button1.Click -= handler;
+                    this._Button1.Click -= value2;
                 }
                 this._Button1 = value;
                 if (this._Button1 != null)
                 {
-                    this._Button1.Click += handler;
+                    this._Button1.Click += value2;
                 }
             }
         }
